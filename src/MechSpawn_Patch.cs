@@ -15,7 +15,7 @@ namespace RatkinFix
         public static void Postfix(PawnKindDef def, ref bool __result)
         {
             // True when def is the D5, D6 or D7 kind.
-            if (!(def != RKMechDefOf.Mech_KornblumeD6_RK && def != RKMechDefOf.Mech_KornblumeD5_RK) || def == RKMechDefOf.Mech_KornblumeD7_RK)
+            if (def == RKMechDefOf.Mech_KornblumeD6_RK || def == RKMechDefOf.Mech_KornblumeD5_RK || def == RKMechDefOf.Mech_KornblumeD7_RK)
             {
                 __result = false;
             }
